@@ -8,6 +8,7 @@ public static class Example
 		part.OnStart(Enum.Parse<PartModule.StartState>(args[1]));
 		part.OnUpdate();
 		GameEvents.onGamePause.Fire();
+		part.OnUpdate();
 		GameEvents.onGameUnpause.Fire();
 		UnityEngine.Object.Destroy(part);
 		GameEvents.onGamePause.Fire();

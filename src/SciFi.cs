@@ -1,7 +1,7 @@
 /*
  * Plays a configured looping clip from a part in any start state other than Editor or None.
  * OnStart builds the AudioSource and subscribes to pause events, pause stops the sound and unpause
- * plays it, OnUpdate restarts it whenever it isn't playing, and OnDestroy unsubscribes.
+ * plays it, OnUpdate restarts it unless playing or paused, and OnDestroy unsubscribes.
  */
 using System.Collections.Generic;
 using UnityEngine;
@@ -12,6 +12,7 @@ public class SciFi : PartModule
 	public FXGroup SoundGroup = null;
 	[KSPField]
 	public string ambient;
+	private bool paused;
 	public override void OnStart(StartState state)
 	{
 		if (state == StartState.Editor || state == StartState.None) return;
@@ -35,9 +36,11 @@ public class SciFi : PartModule
 	{
 		// Stop any playing audio
 		SoundGroup.audio.Stop();
+		paused = true;
 	}
 	private void OnUnPause()
 	{
+		paused = false;
 		SoundGroup.audio.Play();
 	}
 	private void OnDestroy()
@@ -49,6 +52,6 @@ public class SciFi : PartModule
 	{
 		base.OnUpdate();
 		//ContinueAmbient
-		if (SoundGroup.audio != null && !SoundGroup.audio.isPlaying) SoundGroup.audio.Play();
+		if (SoundGroup.audio != null && !SoundGroup.audio.isPlaying && !paused) SoundGroup.audio.Play();
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for the game and its Unity engine; with no sound device, AudioSource prints each play and stop.
+// Stand-in for the game and Unity; AudioSource prints each play and stop.
 using System;
 using System.Collections.Generic;
 using System.IO;
